@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 using System.Globalization;
-using cylalia.Properties;
 using System.IO;
 using System.Text;
 
@@ -481,7 +480,7 @@ namespace cylalia
             CheckForLowResolution();
             Settings.CreateVideoDictionary();
           
-            string testingController = "resources\\Controllers.PNG";
+            string testingController = Path.Combine("resources", "Controllers.PNG");
 
             if (File.Exists(testingController))
             {
@@ -630,7 +629,7 @@ namespace cylalia
             // dialog then keeps this form open.
             SaveTormetroSettingIni();
 
-            if (((StartingForm)Owner).IsAppAlreadyRunning("tormetro15") == true)
+            if (((StartingForm)Owner).IsAppAlreadyRunning("fifa15") == true)
             {
                 // The form stays open but disabled while the dialog is shown.
                 this.Enabled = false;

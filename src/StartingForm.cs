@@ -70,8 +70,8 @@ namespace cylalia
 
         public StartingForm()
         {
-            mFifaSetupEng = Image.FromFile("resources\\" + "FIFASetup.PNG");
-            mFifaSetupFr = Image.FromFile("resources\\" + "FIFASetup_fr.PNG");
+            mFifaSetupEng = Image.FromFile(Path.Combine("resources", "FIFASetup.PNG"));
+            mFifaSetupFr = Image.FromFile(Path.Combine("resources", "FIFASetup_fr.PNG"));
 
             // Must run before InitLanguageSelector, because SwitchLocale reads the DEMO value from
             // this configuration.
@@ -241,8 +241,7 @@ namespace cylalia
          // and Play has to be pressed again.
          if (IsAppAlreadyRunning("Origin"))
          {
-             string setFolder = Settings.GetConfigValue<string>("SETTING_FOLDER", "FIFA 15");
-             string folderPath = System.IO.Path.Combine (System.Environment.GetFolderPath (Environment.SpecialFolder.Personal), setFolder);
+             string folderPath = GameSettingsForm.GetSpecialFolderPath();
              string iniFileName = System.IO.Path.Combine(folderPath, "fifasetup.ini");
 
              // An existing file is kept as it is. Defaults are built and written only when it
