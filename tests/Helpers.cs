@@ -77,6 +77,18 @@ namespace cylalia.Tests
             return Get<GameSettingsForm>(launcher, "mGameSettingsForm");
         }
 
+        /// <summary>
+        /// Moves to a new launcher folder: the banners, and a config.ini holding config.
+        /// </summary>
+        protected static void UseLauncherFolder(string config)
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "resources")).Parent.FullName;
+            foreach (string banner in Directory.GetFiles(Path.Combine(Folder, "resources")))
+                File.Copy(banner, Path.Combine(folder, "resources", Path.GetFileName(banner)));
+            File.WriteAllText(Path.Combine(folder, "config.ini"), config);
+            Directory.SetCurrentDirectory(folder);
+        }
+
         protected static void WriteIni(string text)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(IniPath));

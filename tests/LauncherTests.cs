@@ -54,15 +54,9 @@ namespace cylalia.Tests
         [Fact]
         public void DemoConfigGivesTheDemoTitle()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "resources")).Parent.FullName;
-            foreach (string banner in Directory.GetFiles(Path.Combine(Folder, "resources")))
-                File.Copy(banner, Path.Combine(folder, "resources", Path.GetFileName(banner)));
-            File.WriteAllText(Path.Combine(folder, "config.ini"), "DEMO = 2\n");
-            Directory.SetCurrentDirectory(folder);
+            UseLauncherFolder("DEMO = 2\n");
 
             Assert.Equal("Game Launcher (Demo)", StartLauncher().Text);
-            Directory.SetCurrentDirectory(Folder);
-            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -35,6 +35,16 @@ namespace cylalia.Tests
             return File.ReadAllLines(IniPath).Single(line => line.StartsWith(key + " = ")).Substring(key.Length + 3);
         }
 
+        static void AssertVideoDefaults(GameSettingsForm settings)
+        {
+            Assert.Equal("1280x720", Get<ComboBox>(settings, "resolutionComboBox1").SelectedItem.ToString());
+            Assert.True(IsChecked(settings, "viewMode_FullScreen"));
+            Assert.True(IsChecked(settings, "RenderingQualityLowRadioButton"));
+            Assert.True(IsChecked(settings, "MSAAOffRadioButton"));
+            Assert.True(IsChecked(settings, "LockGameNoLimitRadioButton"));
+            Assert.False(IsChecked(settings, "DisableWindowsAero"));
+        }
+
         [Fact]
         public void OpenShowsTheIniValues()
         {
@@ -63,12 +73,7 @@ namespace cylalia.Tests
             File.Delete(IniPath);
             GameSettingsForm settings = OpenSettings(StartLauncher());
 
-            Assert.Equal("1280x720", Get<ComboBox>(settings, "resolutionComboBox1").SelectedItem.ToString());
-            Assert.True(IsChecked(settings, "viewMode_FullScreen"));
-            Assert.True(IsChecked(settings, "RenderingQualityLowRadioButton"));
-            Assert.True(IsChecked(settings, "MSAAOffRadioButton"));
-            Assert.True(IsChecked(settings, "LockGameNoLimitRadioButton"));
-            Assert.False(IsChecked(settings, "DisableWindowsAero"));
+            AssertVideoDefaults(settings);
             Assert.False(File.Exists(IniPath));
         }
 
@@ -90,14 +95,9 @@ namespace cylalia.Tests
         public void DemoTurnsVoiceChatOffAndDisablesIt()
         {
             WriteIni(CustomIni);
-            StartingForm launcher = StartLauncher();
-            File.WriteAllText("config.demo.ini", "DEMO = 1\n");
-            Directory.SetCurrentDirectory(Path.GetTempPath());
-            File.Copy(Path.Combine(Folder, "config.demo.ini"), "config.ini", true);
-            Settings.LoadConfigFile();
-            File.Delete("config.ini");
+            UseLauncherFolder("DEMO = 1\n");
 
-            GameSettingsForm settings = OpenSettings(launcher);
+            GameSettingsForm settings = OpenSettings(StartLauncher());
 
             Assert.False(IsChecked(settings, "VoiceChatCheckBox"));
             Assert.False(Get<CheckBox>(settings, "VoiceChatCheckBox").Enabled);
@@ -220,12 +220,7 @@ namespace cylalia.Tests
 
             Click(settings, "buttonResetDefualt");
 
-            Assert.Equal("1280x720", Get<ComboBox>(settings, "resolutionComboBox1").SelectedItem.ToString());
-            Assert.True(IsChecked(settings, "viewMode_FullScreen"));
-            Assert.True(IsChecked(settings, "RenderingQualityLowRadioButton"));
-            Assert.True(IsChecked(settings, "MSAAOffRadioButton"));
-            Assert.True(IsChecked(settings, "LockGameNoLimitRadioButton"));
-            Assert.False(IsChecked(settings, "DisableWindowsAero"));
+            AssertVideoDefaults(settings);
             Assert.True(IsChecked(settings, "ControllerOther"));
         }
 
