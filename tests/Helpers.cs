@@ -22,6 +22,7 @@ namespace cylalia.Tests
         protected static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
         protected static readonly string IniPath = Path.Combine(GameSettingsForm.GetSpecialFolderPath(), "fifasetup.ini");
         readonly string mSavedIni = IniPath + ".saved-by-tests";
+        string mLauncherFolder;
 
         public LauncherTest()
         {
@@ -45,6 +46,8 @@ namespace cylalia.Tests
             StopProcesses("Origin");
             StopProcesses("fifa15");
             Directory.SetCurrentDirectory(Folder);
+            if (mLauncherFolder != null)
+                Directory.Delete(mLauncherFolder, true);
             Settings.LoadConfigFile();
             if (File.Exists(IniPath))
                 File.Delete(IniPath);
@@ -80,9 +83,9 @@ namespace cylalia.Tests
         /// <summary>
         /// Moves to a new launcher folder: the banners, and a config.ini holding config.
         /// </summary>
-        protected static void UseLauncherFolder(string config)
+        protected void UseLauncherFolder(string config)
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "resources")).Parent.FullName;
+            string folder = mLauncherFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "resources")).Parent.FullName;
             foreach (string banner in Directory.GetFiles(Path.Combine(Folder, "resources")))
                 File.Copy(banner, Path.Combine(folder, "resources", Path.GetFileName(banner)));
             File.WriteAllText(Path.Combine(folder, "config.ini"), config);

@@ -60,7 +60,9 @@ namespace cylalia.Tests
         {
             Size screen = Screen.PrimaryScreen.Bounds.Size;
             Environment.SetEnvironmentVariable("DXHELPER_MODES", string.Format("1280x720 {0}x{1} {2}x{1}", screen.Width, screen.Height, screen.Width + 1));
-            Settings.LoadIniFile(Path.GetTempFileName());
+            string empty = Path.GetTempFileName();
+            Settings.LoadIniFile(empty);
+            File.Delete(empty);
             Settings.CreateVideoDictionary();
 
             Assert.True(Settings.CreateSettingsForAdapter());
