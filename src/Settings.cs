@@ -28,7 +28,7 @@ namespace cylalia
 
         public static T GetConfigValue<T>(string key, T defaultValue)
         {
-            return GetValue(mConfig, key, defaultValue);
+            return ConvertValue(mConfig, key, defaultValue);
         }
 
         public static bool LoadIniFile(string path)
@@ -56,7 +56,7 @@ namespace cylalia
 
         public static T GetValue<T>(string key, T defaultValue)
         {
-            return GetValue(mSettings, key, defaultValue);
+            return ConvertValue(mSettings, key, defaultValue);
         }
 
         public static void SetValue<T>(string key, T value)
@@ -156,7 +156,7 @@ namespace cylalia
             return values;
         }
 
-        private static T GetValue<T>(Dictionary<string, string> values, string key, T defaultValue)
+        private static T ConvertValue<T>(Dictionary<string, string> values, string key, T defaultValue)
         {
             string value;
             if (!values.TryGetValue(key, out value))
