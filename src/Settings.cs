@@ -19,11 +19,7 @@ namespace cylalia
 
         public static void LoadConfigFile()
         {
-            mConfig = new Dictionary<string, string>();
-            if (File.Exists("config.ini"))
-            {
-                mConfig = ReadKeyValues("config.ini");
-            }
+            mConfig = File.Exists("config.ini") ? ReadKeyValues("config.ini") : new Dictionary<string, string>();
         }
 
         public static T GetConfigValue<T>(string key, T defaultValue)

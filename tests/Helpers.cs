@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using cylalia;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -98,11 +97,10 @@ namespace cylalia.Tests
             File.WriteAllText(IniPath, text);
         }
 
-        protected static Process StartStandIn(string name)
+        protected static void StartStandIn(string name)
         {
-            Process process = Process.Start(new ProcessStartInfo(Path.Combine(Folder, name)) { UseShellExecute = false, RedirectStandardOutput = true });
+            Process.Start(new ProcessStartInfo(Path.Combine(Folder, name)) { UseShellExecute = false, RedirectStandardOutput = true });
             WaitFor(() => IsRunning(Path.GetFileNameWithoutExtension(name)));
-            return process;
         }
 
         protected static bool IsRunning(string name)

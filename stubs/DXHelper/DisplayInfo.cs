@@ -15,7 +15,7 @@ namespace DXHelper
         public DisplayInfo()
         {
             string modes = Environment.GetEnvironmentVariable("DXHELPER_MODES") ?? "";
-            foreach (string mode in modes.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string mode in modes.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] size = mode.Split('x');
                 mModes.Add(new int[] { int.Parse(size[0]), int.Parse(size[1]) });
