@@ -249,7 +249,7 @@ namespace cylalia.Tests
             settings.SetCultureInfo(new CultureInfo("fr-FR"));
 
             Assert.Equal("fr-FR", Thread.CurrentThread.CurrentUICulture.Name);
-            Assert.Equal("Game Settings", settings.Text);
+            Assert.Equal("Paramètres du jeu", settings.Text);
         }
     }
 }
