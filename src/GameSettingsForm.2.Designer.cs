@@ -11,6 +11,10 @@ namespace cylalia
             {
                 components.Dispose();
             }
+            if (disposing && ControllerPictureBox.Image != null)
+            {
+                ControllerPictureBox.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

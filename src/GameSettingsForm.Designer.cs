@@ -471,7 +471,7 @@ namespace cylalia
                 mLabelBoxesKeyboard[i].TabStop = false;
                 mLabelBoxesKeyboard[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 mPictureBoxesKeyboard[i] = new PictureBox();
-                mPictureBoxesKeyboard[i].Image = System.Drawing.Image.FromFile("resources\\" + actions[i] + ".PNG");
+                mPictureBoxesKeyboard[i].Image = mPictureBoxesController[i].Image;
                 mPictureBoxesKeyboard[i].Location = new System.Drawing.Point(3, 3);
                 mPictureBoxesKeyboard[i].Name = String.Format("pictureBoxKeyboard{0}", i);
                 mPictureBoxesKeyboard[i].Size = new System.Drawing.Size(23, 23);
@@ -611,6 +611,10 @@ namespace cylalia
                 int width = GetAardvarkInt("RESOLUTIONWIDTH", 800);
                 int height = GetAardvarkInt("RESOLUTIONHEIGHT", 600);
                 resolutionComboBox1.Text = GetResolutionName(width, height);
+                if (!resolutions.ContainsKey(GetResolutionName(width, height)))
+                {
+                    resolutionComboBox1.Text = (string)resolutionComboBox1.Items[0];
+                }
 
                 float aspectratio = GetAardvarkFloat("ASPECTRATIO", (float)(4.0 / 3.0));
                 AspectRatioDesc.Text = GetAspectRatioDesc((double)aspectratio);
@@ -838,7 +842,6 @@ namespace cylalia
 
             if (controllerNames.Length > 0)
             {
-                hasValidController = true;
                 for (int i = 0; i < controllerNames.Length; ++i)
                 {
                     if (!controllerNames[i].Equals(lastName) &&
@@ -847,10 +850,11 @@ namespace cylalia
                     {
                         controllerComboBox.Items.Add(controllerNames[i]);
                         lastName = controllerNames[i];
+                        hasValidController = true;
                     }
                 }
             }
-            else
+            if (!hasValidController)
             {
                 controllerComboBox.Items.Add(m_ResourceManager.GetString("NoController"));
             }
@@ -1216,10 +1220,12 @@ namespace cylalia
 
         private void PrintButton1_Click(object sender, EventArgs e)
         {
-            System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
-            pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintImage);
-            pd.DefaultPageSettings.Landscape = true;
-            pd.Print();
+            using (System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument())
+            {
+                pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintImage);
+                pd.DefaultPageSettings.Landscape = true;
+                pd.Print();
+            }
         }
 
         private void PrintImage(object o, System.Drawing.Printing.PrintPageEventArgs e)
@@ -1227,10 +1233,12 @@ namespace cylalia
             int x = this.Width;
             int y = this.Height;
             Rectangle bounds = new Rectangle(0, 0, x, y);
-            Bitmap img = new Bitmap(x, y);
-            this.DrawToBitmap(img, bounds);
-            Point p = new Point(10, 10);
-            e.Graphics.DrawImage(img, p);
+            using (Bitmap img = new Bitmap(x, y))
+            {
+                this.DrawToBitmap(img, bounds);
+                Point p = new Point(10, 10);
+                e.Graphics.DrawImage(img, p);
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -1240,6 +1248,25 @@ namespace cylalia
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                foreach (PictureBox pictureBox in mPictureBoxesController)
+                {
+                    pictureBox.Image.Dispose();
+                }
+                foreach (PictureBox pictureBox in mPictureBoxesKeyboardMenu)
+                {
+                    pictureBox.Image.Dispose();
+                }
+                if (ControllerPictureBox.Image != null)
+                {
+                    ControllerPictureBox.Image.Dispose();
+                }
+                if (GameplayKeyboardPictureBox.Image != null)
+                {
+                    GameplayKeyboardPictureBox.Image.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

@@ -725,12 +725,14 @@ namespace cylalia
         }
         private void PrintButton1_Click(object sender,System.EventArgs e)
         {
-            PrintDocument printDoc = new PrintDocument();
-            printDoc.PrintPage += this.PrintImage;
-   
+            using (PrintDocument printDoc = new PrintDocument())
+            {
+                printDoc.PrintPage += this.PrintImage;
 
-            printDoc.DefaultPageSettings.Landscape = true;
-            printDoc.Print();
+
+                printDoc.DefaultPageSettings.Landscape = true;
+                printDoc.Print();
+            }
         }
         /// <summary>
         /// Captures the form as currently drawn at its current pixel size and places it 10 units
@@ -742,11 +744,13 @@ namespace cylalia
             int y = this.Height;
             Rectangle bounds = new Rectangle(0, 0, x, y);
 
-            Bitmap image = new Bitmap(x, y);
-            DrawToBitmap(image, bounds);
+            using (Bitmap image = new Bitmap(x, y))
+            {
+                DrawToBitmap(image, bounds);
 
-            Point location = new Point(10, 10);
-            e.Graphics.DrawImage(image, location);
+                Point location = new Point(10, 10);
+                e.Graphics.DrawImage(image, location);
+            }
         }
         #endregion
 

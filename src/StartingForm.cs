@@ -180,32 +180,32 @@ namespace cylalia
                   return new DriverInfo("OTHER", 0, 0);
               }
 
-              XmlTextReader reader = new XmlTextReader("RequiredDriverInfo.xml");
-              // External DTDs and entities are not fetched while reading.
-              reader.XmlResolver = null;
-              while (reader.Read())
+              using (XmlTextReader reader = new XmlTextReader("RequiredDriverInfo.xml"))
               {
-                  switch (reader.NodeType)
+                  // External DTDs and entities are not fetched while reading.
+                  reader.XmlResolver = null;
+                  while (reader.Read())
                   {
-                      case XmlNodeType.Element: // node is element
-                          // The vendor must match exactly, including case. The first matching
-                          // driver element wins, and a missing version attribute reads as 0.
-                          if (reader.Name.Equals("driver") && Convert.ToString(reader.GetAttribute("vendor")) == strVendor)
-                          {
-                              uint versionMajor = Convert.ToUInt32(reader.GetAttribute("VersionMajor"));
-                              uint versionMinor = Convert.ToUInt32(reader.GetAttribute("VersionMinor"));
-                              string strDownloadUrl = Convert.ToString(reader.GetAttribute("DownloadUrl"));
+                      switch (reader.NodeType)
+                      {
+                          case XmlNodeType.Element: // node is element
+                              // The vendor must match exactly, including case. The first matching
+                              // driver element wins, and a missing version attribute reads as 0.
+                              if (reader.Name.Equals("driver") && Convert.ToString(reader.GetAttribute("vendor")) == strVendor)
+                              {
+                                  uint versionMajor = Convert.ToUInt32(reader.GetAttribute("VersionMajor"));
+                                  uint versionMinor = Convert.ToUInt32(reader.GetAttribute("VersionMinor"));
+                                  string strDownloadUrl = Convert.ToString(reader.GetAttribute("DownloadUrl"));
 
-                              var driverInfo = new DriverInfo(strVendor, versionMajor, versionMinor);
-                              driverInfo.DownloadUrl = strDownloadUrl;
+                                  var driverInfo = new DriverInfo(strVendor, versionMajor, versionMinor);
+                                  driverInfo.DownloadUrl = strDownloadUrl;
 
-                              reader.Close();
-                              return driverInfo;
-                          }
-                          break;
+                                  return driverInfo;
+                              }
+                              break;
+                      }
                   }
               }
-              reader.Close();
 
               // An unlisted vendor also gets 0.0, so it never warns.
               return new DriverInfo("OTHER", 0, 0, "http://www.google.com/");
@@ -278,10 +278,12 @@ namespace cylalia
              try
              {
                  // If this key or value is absent, the failure is swallowed and nothing starts.
-                 RegistryKey rkey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Origin");
-                 object objKey = rkey.GetValue("ClientPath");
+                 using (RegistryKey rkey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Origin"))
+                 {
+                     object objKey = rkey.GetValue("ClientPath");
 
-                 Process.Start(Convert.ToString(objKey));
+                     Process.Start(Convert.ToString(objKey));
+                 }
              }
              catch (Exception) { }
          }
