@@ -18,10 +18,10 @@ namespace cylalia
         {
             public NameEntry(string offenceName, string defenseName)
             {
-                ResourceManager resoureceManager = new ResourceManager("cylalia.Resources.StringResource", System.Reflection.Assembly.GetExecutingAssembly());
+                ResourceManager resourceManager = new ResourceManager("cylalia.Resources.StringResource", System.Reflection.Assembly.GetExecutingAssembly());
         
-                mOffenceName = resoureceManager.GetString(offenceName);
-                mDefenseName = resoureceManager.GetString(defenseName);
+                mOffenceName = resourceManager.GetString(offenceName);
+                mDefenseName = resourceManager.GetString(defenseName);
             }
 
             public string mOffenceName;

@@ -30,11 +30,11 @@ namespace cylalia
         {
             public string mOffenceName;
             public string mDefenseName;
-            public NameEntry(string a, string b)
+            public NameEntry(string offenceName, string defenseName)
             {
                 ResourceManager resources = new ResourceManager("cylalia.Resources.StringResource",Assembly.GetExecutingAssembly());
-                mOffenceName = resources.GetString(a);
-                mDefenseName = resources.GetString(b);
+                mOffenceName = resources.GetString(offenceName);
+                mDefenseName = resources.GetString(defenseName);
             }
         }
 
@@ -325,9 +325,9 @@ namespace cylalia
             // previous call.
             VoiceChatCheckBox.Checked = false;
             VoiceChatCheckBox.Enabled = true;
-            int voichatVal = Settings.GetValue<int>("VOICECHAT", 1);
+            int voiceChatVal = Settings.GetValue<int>("VOICECHAT", 1);
             // Missing key means on; any nonzero value counts as on.
-            if (voichatVal != 0)
+            if (voiceChatVal != 0)
             {
                 VoiceChatCheckBox.Checked = true;
                
@@ -480,11 +480,11 @@ namespace cylalia
             CheckForLowResolution();
             Settings.CreateVideoDictionary();
           
-            string testingController = Path.Combine("resources", "Controllers.PNG");
+            string controllerImagePath = Path.Combine("resources", "Controllers.PNG");
 
-            if (File.Exists(testingController))
+            if (File.Exists(controllerImagePath))
             {
-                ControllerPictureBox.Image = Image.FromFile(testingController);
+                ControllerPictureBox.Image = Image.FromFile(controllerImagePath);
             }            
            
             // Strings are set once before loading; the load then toggles radio buttons whose

@@ -87,10 +87,10 @@ namespace cylalia
             // checking driver version
             try 
             { 
-                    DisplayInfo currentDriver = new DisplayInfo();
+                    DisplayInfo displayInfo = new DisplayInfo();
                     CurrentDriver = new DriverInfo();
 
-                    string strDriverVersion = currentDriver.GetDriverVersion();
+                    string strDriverVersion = displayInfo.GetDriverVersion();
                     // Expects "Vendor major.minor...", e.g. "X 344.11" gives Vendor "X", major
                     // 344, minor 11. An empty or one-character string skips the check.
                     if (strDriverVersion.Length > 1)
