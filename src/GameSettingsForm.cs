@@ -20,7 +20,7 @@ namespace cylalia
         /// Fallback size: the ini default for width and height, and the only combo entry when the
         /// adapter reports no resolutions.
         /// </summary>
-        private readonly Resolution resolutionMin16x9 = new Resolution(1280, 720);
+        private readonly Resolution resolutionMin16x9 = new Resolution(Resolution.MIN_16x9_WIDTH, Resolution.MIN_16x9_HEIGHT);
         ResourceManager m_ResourceManager;
         /// <summary>
         /// Each instance opens its own resource manager and reads both names in the UI culture
@@ -247,7 +247,7 @@ namespace cylalia
         {
             // Save writes 2 for the low button and 3 for the high one; a value matching neither
             // case leaves both unchecked.
-            eCardLevel val = (eCardLevel)Settings.GetValue<int>("RENDERINGQUALITY", 2);
+            eCardLevel val = (eCardLevel)Settings.GetValue<int>("RENDERINGQUALITY", (int)eCardLevel.CARDLEVEL_LOW);
 
             // Cleared first so at most one button ends up checked whatever the stored value.
             RenderingQualityHighRadioButton.Checked = false;
@@ -548,11 +548,11 @@ namespace cylalia
 
             if (RenderingQualityLowRadioButton.Checked == true)
             {
-                Settings.SetValue<int>("RENDERINGQUALITY", 2);
+                Settings.SetValue<int>("RENDERINGQUALITY", (int)eCardLevel.CARDLEVEL_LOW);
             }
             else if (RenderingQualityHighRadioButton.Checked == true)
             {
-                Settings.SetValue<int>("RENDERINGQUALITY", 3);
+                Settings.SetValue<int>("RENDERINGQUALITY", (int)eCardLevel.CARDLEVEL_HIGH);
             }
 
             if (MSAAOffRadioButton.Checked == true)
