@@ -122,7 +122,7 @@ namespace cylalia
 
         public static string GetAspectRatioStr(Resolution resolution)
         {
-            double ratio = (double)resolution.w / (double)resolution.h;
+            double ratio = (double)resolution.w / resolution.h;
             int ratioi = (int)(ratio * 100.0);
 
             if (ratioi == (int)(4.0 / 3.0 * 100.0))

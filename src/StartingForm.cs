@@ -191,11 +191,11 @@ namespace cylalia
                           case XmlNodeType.Element: // node is element
                               // The vendor must match exactly, including case. The first matching
                               // driver element wins, and a missing version attribute reads as 0.
-                              if (reader.Name.Equals("driver") && Convert.ToString(reader.GetAttribute("vendor")) == strVendor)
+                              if (reader.Name.Equals("driver") && reader.GetAttribute("vendor") == strVendor)
                               {
                                   uint versionMajor = Convert.ToUInt32(reader.GetAttribute("VersionMajor"));
                                   uint versionMinor = Convert.ToUInt32(reader.GetAttribute("VersionMinor"));
-                                  string strDownloadUrl = Convert.ToString(reader.GetAttribute("DownloadUrl"));
+                                  string strDownloadUrl = reader.GetAttribute("DownloadUrl");
 
                                   var driverInfo = new DriverInfo(strVendor, versionMajor, versionMinor);
                                   driverInfo.DownloadUrl = strDownloadUrl;
@@ -365,9 +365,7 @@ namespace cylalia
 
       public bool IsAppAlreadyRunning(string appName)
       {
-          Process[] processes;
-          processes = Process.GetProcesses();
-          foreach (Process proc in processes)
+          foreach (Process proc in Process.GetProcesses())
           {
               if (proc.ProcessName.StartsWith(appName, StringComparison.OrdinalIgnoreCase))
               {
